@@ -53,8 +53,6 @@ namespace UnityEngine
     public class Component : Object
     {
         public GameObject gameObject;
-        public Transform transform => gameObject.transform;
-        public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 
         /// <summary>Calls the named method, private or public, if the component has one.</summary>
         public void SendMessage(string methodName)
