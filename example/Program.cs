@@ -123,6 +123,7 @@ public static class GameplayScene
             $"  trigringobj at {game.trigringobj.transform.position}, trigringobj2 at {game.trigringobj2.transform.position}",
             $"  camera active {game.rccmaincamera.activeSelf}, target {camera.target?.name}, distance {camera.smoothFollowSettings.distance}, height {camera.smoothFollowSettings.height}, enabled {camera.enabled}",
             $"  other objects active: {string.Join(", ", others.Select(other => $"{other.name} {other.transform.localScale}"))}",
+            $"  sliders steer {game.steer.value}, gascontrols {game.gascontrols.value}, heightcamera {game.heightcamera.value}, slidervalget {game.slidervalget.value}",
             $"  Time.timeScale {Time.timeScale}, AudioListener.pause {AudioListener.pause}, Screen.orientation {Screen.orientation}",
             $"  PlayerPrefs levelConditions {PlayerPrefs.GetInt("levelConditions")}, Level {PlayerPrefs.GetInt("Level")}, coin {PlayerPrefs.GetInt("coin")}",
             $"  level loaded by the step: {Application.loadedLevelName ?? (Application.loadedLevel >= 0 ? "build index " + Application.loadedLevel : "none")}",
