@@ -1784,13 +1784,14 @@ public GameObject pausedialog;
 
     }
     /// <summary>
-    /// Lays out the controls from GameManager.instance.setingchose. 0 shows the left and right
-    /// buttons with race, brake and handbrake. 1 shows the gas and steer sliders. 2 shows btntouch
-    /// and the steering wheel. Any other value changes nothing.
+    /// Lays out the controls from GameManager.instance.setingchose, with the values that slider,
+    /// steering and butons store. 0 shows the gas and steer sliders. 1 shows btntouch and the
+    /// steering wheel. 2 shows the left and right buttons with race, brake and handbrake. Any other
+    /// value changes nothing.
     /// </summary>
     public void btnchoseoptn()
     {
-        if (GameManager.instance.setingchose == 0)
+        if (GameManager.instance.setingchose == 2)
         {
             gasslider.SetActive(false);
             steerslider.SetActive(false);
@@ -1817,7 +1818,7 @@ public GameObject pausedialog;
 
 
         }
-        else if (GameManager.instance.setingchose == 1)
+        else if (GameManager.instance.setingchose == 0)
         {
             steerslider.SetActive(true);
             gasslider.SetActive(true);
@@ -1837,7 +1838,7 @@ public GameObject pausedialog;
             steeringoptn.SetActive(false);
             steeringoptn.transform.localScale = new Vector3(0, 0, 0);
         }
-        else if (GameManager.instance.setingchose == 2)
+        else if (GameManager.instance.setingchose == 1)
         {
             gasslider.SetActive(false);
             steerslider.SetActive(false);
@@ -2130,11 +2131,13 @@ public GameObject pausedialog;
     public void next_level()
     {
         AdsManager.Instance.hideBanner();
+        // As in skip_level, Endfuntion runs before levelConditions is raised.
+        levelscompletlist = true;
+        Endfuntion();
         int current_level = PlayerPrefs.GetInt("levelConditions");
         // No upper bound is applied. After level 75 the value becomes 76, which no branch in Start
         // or waitforthreescnd matches.
         PlayerPrefs.SetInt("levelConditions", current_level + 1);
-        levelscompletlist = true;
         // The raised levelConditions only selects the next level if build index 3 is the scene
         // that runs this Start, which reads the value again.
         Application.LoadLevel(3);
@@ -2182,15 +2185,15 @@ public GameObject pausedialog;
     }
     /// <summary>
     /// Raises the unlocked-level counter "Level" by one, but only when the level being played
-    /// ("levelConditions") equals it, Level lies between 1 and 41, and levelscompletlist is true.
+    /// ("levelConditions") equals it, Level lies between 1 and 74, and levelscompletlist is true.
     /// Example: Level 5 with levelConditions 5 gives Level 6. Replaying level 3 with Level 5 leaves
-    /// Level at 5. When Level is 0 because the key was never written, or 42 or more, nothing
+    /// Level at 5. When Level is 0 because the key was never written, or 75 or more, nothing
     /// changes.
     /// </summary>
     public void Endfuntion()
     {
        
-        if (PlayerPrefs.GetInt("Level") >= 1 && PlayerPrefs.GetInt("Level") <= 41 && levelscompletlist == true)
+        if (PlayerPrefs.GetInt("Level") >= 1 && PlayerPrefs.GetInt("Level") <= 74 && levelscompletlist == true)
         {
             int current_level = PlayerPrefs.GetInt("Level");
             if (PlayerPrefs.GetInt("levelConditions") == PlayerPrefs.GetInt("Level"))

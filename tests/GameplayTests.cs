@@ -79,20 +79,20 @@ public class GameplayTests
     [Fact]
     public void btnchoseoptn_lays_out_each_control_mode()
     {
-        var game = Play(12);
+        var game = Play(12, 2);
         GameplayScene.Step(game, "btnchoseoptn");
         Assert.True(game.btnsteering.activeSelf);
         Assert.True(game.leftbtn.activeSelf);
         Assert.False(game.steerslider.activeSelf);
 
-        manager.setingchose = 1;
+        manager.setingchose = 0;
         GameplayScene.Step(game, "btnchoseoptn");
         Assert.True(game.steerslider.activeSelf);
         Assert.True(game.gasslider.activeSelf);
         Assert.False(game.leftbtn.activeSelf);
         Assert.False(game.handbrakis.activeSelf);
 
-        manager.setingchose = 2;
+        manager.setingchose = 1;
         GameplayScene.Step(game, "btnchoseoptn");
         Assert.True(game.btntouch.activeSelf);
         Assert.True(game.steeringoptn.activeSelf);
@@ -232,10 +232,12 @@ public class GameplayTests
     }
 
     [Fact]
-    public void next_level_loads_the_following_level()
+    public void next_level_unlocks_and_loads_the_following_level()
     {
+        PlayerPrefs.SetInt("Level", 12);
         var game = Play(12);
         GameplayScene.Step(game, "next_level");
+        Assert.Equal(13, PlayerPrefs.GetInt("Level"));
         Assert.Equal(13, PlayerPrefs.GetInt("levelConditions"));
         Assert.Equal(3, Application.loadedLevel);
         game = GameplayScene.Load();
@@ -274,6 +276,12 @@ public class GameplayTests
         game.levelscompletlist = true;
         GameplayScene.Step(game, "Endfuntion");
         Assert.Equal(6, PlayerPrefs.GetInt("Level"));
+
+        PlayerPrefs.SetInt("Level", 74);
+        PlayerPrefs.SetInt("levelConditions", 74);
+        game.levelscompletlist = true;
+        GameplayScene.Step(game, "Endfuntion");
+        Assert.Equal(75, PlayerPrefs.GetInt("Level"));
     }
 
     [Fact]
@@ -343,7 +351,7 @@ public class GameplayTests
         GameplayScene.Step(game, "Endfuntion");
         Assert.Equal(5, PlayerPrefs.GetInt("Level"));
 
-        foreach (var level in new[] { 0, 42 })
+        foreach (var level in new[] { 0, 75 })
         {
             PlayerPrefs.SetInt("Level", level);
             PlayerPrefs.SetInt("levelConditions", level);
