@@ -48,6 +48,15 @@ public class GameplayTests
         Assert.Equal(new[] { first, second, third }, new[] { stars.firstStarTime, stars.SecondStarTime, stars.ThirdStarTime });
     }
 
+    /// <summary>Saves Level and levelConditions, sets the completion flag and calls Endfuntion.</summary>
+    static void Endfuntion(gamecntroler game, int level, int levelConditions)
+    {
+        PlayerPrefs.SetInt("Level", level);
+        PlayerPrefs.SetInt("levelConditions", levelConditions);
+        game.levelscompletlist = true;
+        GameplayScene.Step(game, "Endfuntion");
+    }
+
     static EVP.VehicleCameraController Camera(gamecntroler game) => game.rccmaincamera.GetComponent<EVP.VehicleCameraController>();
 
     [Fact]
@@ -271,16 +280,11 @@ public class GameplayTests
     [Fact]
     public void Endfuntion_unlocks_the_next_level()
     {
-        PlayerPrefs.SetInt("Level", 5);
         var game = Play(5);
-        game.levelscompletlist = true;
-        GameplayScene.Step(game, "Endfuntion");
+        Endfuntion(game, 5, 5);
         Assert.Equal(6, PlayerPrefs.GetInt("Level"));
 
-        PlayerPrefs.SetInt("Level", 74);
-        PlayerPrefs.SetInt("levelConditions", 74);
-        game.levelscompletlist = true;
-        GameplayScene.Step(game, "Endfuntion");
+        Endfuntion(game, 74, 74);
         Assert.Equal(75, PlayerPrefs.GetInt("Level"));
     }
 
@@ -345,25 +349,17 @@ public class GameplayTests
     [Fact]
     public void Endfuntion_leaves_Level_alone_otherwise()
     {
-        PlayerPrefs.SetInt("Level", 5);
         var game = Play(3);
-        game.levelscompletlist = true;
-        GameplayScene.Step(game, "Endfuntion");
+        Endfuntion(game, 5, 3);
         Assert.Equal(5, PlayerPrefs.GetInt("Level"));
 
         foreach (var level in new[] { 0, 75 })
         {
-            PlayerPrefs.SetInt("Level", level);
-            PlayerPrefs.SetInt("levelConditions", level);
-            game.levelscompletlist = true;
-            GameplayScene.Step(game, "Endfuntion");
+            Endfuntion(game, level, level);
             Assert.Equal(level, PlayerPrefs.GetInt("Level"));
         }
 
-        PlayerPrefs.SetInt("Level", 5);
-        PlayerPrefs.SetInt("levelConditions", 5);
-        game.levelscompletlist = true;
-        GameplayScene.Step(game, "Endfuntion");
+        Endfuntion(game, 5, 5);
         PlayerPrefs.SetInt("levelConditions", 6);
         GameplayScene.Step(game, "Endfuntion");
         Assert.Equal(6, PlayerPrefs.GetInt("Level"));
