@@ -89,7 +89,7 @@ public GameObject pausedialog;
     public GameObject gameoverdialog,levlecompletedialog,levleallgamecomplet,timeoverdialog;
     bool lavalreplycompltchk=true;
    /// <summary>
-   /// True until waitforthreescnd runs. Update does nothing while it is true.
+   /// True until waitforlevelstart runs. Update does nothing while it is true.
    /// </summary>
    bool heliobjchk=true;
     public GameObject trigringobj;
@@ -122,7 +122,7 @@ public GameObject pausedialog;
         levelscompletlist = false;
         // "levelConditions" picks the level to build, and GetInt returns 0 when the key is
         // missing. A value of 0, or anything above 75, matches no branch in Start or
-        // waitforthreescnd. Then no level object is switched on, no star times are set and no goal
+        // waitforlevelstart. Then no level object is switched on, no star times are set and no goal
         // marker is moved.
         valueis = PlayerPrefs.GetInt("levelConditions");
        
@@ -148,7 +148,7 @@ public GameObject pausedialog;
         levelcompltchk = true;
         gameoverchk = true;
         pausechk = true;
-      // heliobjchk starts true, so this block runs on every Start. waitforthreescnd clears it
+      // heliobjchk starts true, so this block runs on every Start. waitforlevelstart clears it
       // afterwards.
       if (heliobjchk)
         {
@@ -163,11 +163,11 @@ public GameObject pausedialog;
             AdsManager.Instance.hideBanner();
             // Nothing in this class shows sliderobjis again.
             sliderobjis.SetActive(false);
-            // The coroutine is started by its name as a string, so renaming waitforthreescnd
+            // The coroutine is started by its name as a string, so renaming waitforlevelstart
             // breaks this call without a compile error. Even with a wait of 0 seconds it yields
             // before doing anything. Its body therefore runs on a later frame, after the rest of
             // Start has placed the car and switched on the level object.
-            StartCoroutine("waitforthreescnd", 0.0f);
+            StartCoroutine("waitforlevelstart", 0.0f);
          
         }
 
@@ -1031,7 +1031,7 @@ public GameObject pausedialog;
     /// move trigringobj and levels 56 to 75 move trigringobj2, so the other marker stays where the
     /// scene put it. Markers are placed at a height of -18.22, while cars start at -18.68.
     /// </summary>
-    IEnumerator waitforthreescnd(float waitTime)
+    IEnumerator waitforlevelstart(float waitTime)
     {
         // WaitForSeconds counts scaled time, so a Time.timeScale of 0 would hold the coroutine
         // here.
@@ -2136,7 +2136,7 @@ public GameObject pausedialog;
         Endfuntion();
         int current_level = PlayerPrefs.GetInt("levelConditions");
         // No upper bound is applied. After level 75 the value becomes 76, which no branch in Start
-        // or waitforthreescnd matches.
+        // or waitforlevelstart matches.
         PlayerPrefs.SetInt("levelConditions", current_level + 1);
         // The raised levelConditions only selects the next level if build index 3 is the scene
         // that runs this Start, which reads the value again.
@@ -2175,7 +2175,7 @@ public GameObject pausedialog;
         Time.timeScale = 1;
         // AudioListener.pause is global too and stays true into the loaded scene. In this class,
         // audio is unpaused again by ScaleChangetoOne and by the level branches of
-        // waitforthreescnd, which run after the next Start.
+        // waitforlevelstart, which run after the next Start.
         AudioListener.pause = true;
         int current_level = PlayerPrefs.GetInt("levelConditions");
         // Writing the value back unchanged keeps the same level, so reloading build index 3
