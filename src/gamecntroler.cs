@@ -91,7 +91,7 @@ public GameObject pausedialog;
    /// <summary>
    /// True until waitforlevelstart runs. Update does nothing while it is true.
    /// </summary>
-   bool heliobjchk=true;
+   bool levelsetupchk=true;
     public GameObject trigringobj;
     public GameObject trigringobj2;
 
@@ -148,9 +148,9 @@ public GameObject pausedialog;
         levelcompltchk = true;
         gameoverchk = true;
         pausechk = true;
-      // heliobjchk starts true, so this block runs on every Start. waitforlevelstart clears it
+      // levelsetupchk starts true, so this block runs on every Start. waitforlevelstart clears it
       // afterwards.
-      if (heliobjchk)
+      if (levelsetupchk)
         {
             // Hides every driving control while the level is set up, and ScaleChangetoOne in the
             // coroutine shows them again.
@@ -1037,11 +1037,11 @@ public GameObject pausedialog;
         // here.
         yield return new WaitForSeconds(waitTime);
         rccmaincamera.SetActive(true);
-        // Clearing heliobjchk lets Update start swapping the race and brake buttons.
-        heliobjchk = false;
+        // Clearing levelsetupchk lets Update start swapping the race and brake buttons.
+        levelsetupchk = false;
         // Set just before the checks below, so every levelstartchk test in this method is true.
         levelstartchk = true;
-        // Sets scalone to true. With heliobjchk already false, Update takes over the race and
+        // Sets scalone to true. With levelsetupchk already false, Update takes over the race and
         // brake buttons from the next frame.
         ScaleChangetoOne();
 
@@ -1872,9 +1872,9 @@ public GameObject pausedialog;
        // Set every frame, so landscape-left is enforced again even if something else changes the
        // orientation.
        Screen.orientation = ScreenOrientation.LandscapeLeft;
-        if (heliobjchk == false)
+        if (levelsetupchk == false)
         {
-            // Runs only after the start coroutine (heliobjchk false), while controls are shown
+            // Runs only after the start coroutine (levelsetupchk false), while controls are shown
             // (scalone true), and when setingchose is not 0. A slider value of 0 or below shows
             // the race button with the drive image, and a value above 0 shows the brake button
             // with the reverse image. This runs every frame, so while these conditions hold it
