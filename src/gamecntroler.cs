@@ -175,7 +175,7 @@ public GameObject pausedialog;
         // levelsdata and the three star times.
         if (valueis == 1)
           {
-              leveltext.text = "" + 1;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(89.85f, -18.68f, 5.53f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 92.998f, 0));
               levelsdata[0].SetActive(true);
@@ -189,7 +189,7 @@ public GameObject pausedialog;
           if (valueis == 2)
           {
               leveltime = 60;
-              leveltext.text = "" + 2;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(89.87189f, -18.69147f, 5.48f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 92.998f, 0));
               levelsdata[1].SetActive(true);
@@ -200,7 +200,7 @@ public GameObject pausedialog;
           if (valueis == 3)
           {
               leveltime = 80;
-              leveltext.text = "" + 3;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(91.58f, -18.69147f, -1.27f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 92.998f, 0));
               levelsdata[1].SetActive(false);
@@ -212,7 +212,7 @@ public GameObject pausedialog;
           if (valueis == 4)
           {
               leveltime = 120;
-              leveltext.text = "" + 4;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(92.6f, -18.68f, 0.05f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 90f, 0));
               levelsdata[2].SetActive(false);
@@ -224,7 +224,7 @@ public GameObject pausedialog;
           if (valueis == 5)
           {
               leveltime = 140;
-              leveltext.text = "" + 5;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(92.3f, -18.68f, 0.05f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 90f, 0));
               levelsdata[4].SetActive(true);
@@ -235,7 +235,7 @@ public GameObject pausedialog;
           if (valueis == 6)
           {
               leveltime = 180;
-              leveltext.text = "" + 6;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(90.96f, -18.68f, -0.7f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 90f, 0));
               levelsdata[5].SetActive(true);
@@ -248,7 +248,7 @@ public GameObject pausedialog;
           if (valueis == 8)
           {
               leveltime = 290;
-              leveltext.text = "" + 8;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(104.76f, -18.68f, -4.55f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 00f, 0));
               levelsdata[7].SetActive(true);
@@ -260,7 +260,7 @@ public GameObject pausedialog;
           if (valueis == 7)
           {
               leveltime = 200;
-              leveltext.text = "" + 7;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(92.39f, -18.68f, -0.7f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 90f, 0));
               levelsdata[6].SetActive(true);
@@ -274,7 +274,7 @@ public GameObject pausedialog;
           if (valueis == 9)
           {
               leveltime = 220;
-              leveltext.text = "" + 9;
+              leveltext.text = "" + valueis;
               Main_player.transform.position = new Vector3(104.76f, -18.68f, -4.55f);
               Main_player.transform.rotation = Quaternion.Euler(new Vector3(0, 00f, 0));
               levelsdata[8].SetActive(true);
