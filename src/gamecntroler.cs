@@ -2123,8 +2123,8 @@ public GameObject pausedialog;
     {
 
         yield return new WaitForSeconds(waitTime);
-        int current_level1 = PlayerPrefs.GetInt("levelConditions");
-        PlayerPrefs.SetInt("levelConditions", current_level1);
+        int current_level = PlayerPrefs.GetInt("levelConditions");
+        PlayerPrefs.SetInt("levelConditions", current_level);
         Application.LoadLevel("Main_Menu");
     }
     
